@@ -7,12 +7,7 @@ File.Delete("trialperiod.db");
 using (var db = new TrialPeriodEntities())
 {
     db.Database.ExecuteSqlCommand(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "TrialPeriodModel.sql")));
-    var customer = new Customers { IsTrial = true, TrialPeriodMinutes = 60 };
-    var department = new Departments();
-    department.Calls.Add(new Calls { CallTime = 12.5m });
-    department.Calls.Add(new Calls { CallTime = 7.5m });
-    customer.Departments.Add(department);
-    db.Customers.Add(customer);
+    var customer = db.Customers.Add(new Customers { IsTrial = true, TrialPeriodMinutes = 60, Departments = { new Departments { Calls = { new Calls { CallTime = 12.5m }, new Calls { CallTime = 7.5m } } } } });
     db.SaveChanges();
     customer.TrialPeriodTotalMinutes = (double)customer.Departments.SelectMany(d => d.Calls).Sum(c => c.CallTime);
     db.CustomerTrialPeriod.Add(new CustomerTrialPeriod { CustomerID = customer.ID, Level1Send = true, LastUpdate = DateTime.Now });
